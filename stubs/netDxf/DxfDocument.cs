@@ -22,8 +22,7 @@ namespace netDxf
         private static readonly string[] Empty =
         [
             "0", "SECTION", "2", "HEADER", "9", "$ACADVER", "1", "AC1015", "0", "ENDSEC",
-            "0", "SECTION", "2", "TABLES", "0", "TABLE", "2", "STYLE", "70", "0", "0", "ENDTAB",
-            "0", "TABLE", "2", "LAYER", "70", "0", "0", "ENDTAB", "0", "ENDSEC",
+            "0", "SECTION", "2", "TABLES", "0", "ENDSEC",
             "0", "SECTION", "2", "ENTITIES", "0", "ENDSEC", "0", "EOF",
         ];
 
@@ -108,6 +107,7 @@ namespace netDxf
             List<TextStyle> styles = added.OfType<Text>().Select(t => t.Style).GroupBy(s => s.Name).Select(g => g.First()).ToList();
             List<Pair> output = [];
             string section = null, table = null, entry = null;
+            HashSet<string> tables = [];
             for (int i = 0; i < codes.Count; i++)
             {
                 Pair c = codes[i];
@@ -116,7 +116,13 @@ namespace netDxf
                 {
                     string next = i + 1 < codes.Count ? codes[i + 1].Value.Trim() : null;
                     if (value == "SECTION") section = next;
-                    if (value == "TABLE") table = next;
+                    if (value == "TABLE") tables.Add(table = next);
+                    if (value == "ENDSEC" && section == "TABLES")
+                    {
+                        // tables the file lacks
+                        if (!tables.Contains("STYLE")) WriteTable(output, "STYLE", styles.Count, o => styles.ForEach(s => s.Write(o)));
+                        if (!tables.Contains("LAYER")) WriteTable(output, "LAYER", layers.Count, o => layers.ForEach(l => l.Write(o)));
+                    }
                     if (value == "ENDTAB" && table == "LAYER") layers.ForEach(l => l.Write(output));
                     if (value == "ENDTAB" && table == "STYLE") styles.ForEach(s => s.Write(output));
                     if (value == "ENDSEC" && section == "ENTITIES") added.ForEach(e => e.Write(output));
@@ -135,6 +141,13 @@ namespace netDxf
                 output.Add(c);
             }
             File.WriteAllLines(file, output.SelectMany(p => new[] { p.Key.ToString(), p.Value }));
+        }
+
+        private static void WriteTable(List<Pair> output, string name, int count, Action<List<Pair>> entries)
+        {
+            output.AddRange([new(0, "TABLE"), new(2, name), new(100, "AcDbSymbolTable"), new(70, count.ToString())]);
+            entries(output);
+            output.Add(new Pair(0, "ENDTAB"));
         }
 
         private static List<Pair> ReadPairs(string[] lines)

@@ -11,18 +11,18 @@ namespace DORI_Converter.Tests
     internal static class Drawing
     {
         public static string LwPolyline(string layer, params double[] xy) =>
-            $"0\nLWPOLYLINE\n8\n{layer}\n90\n{xy.Length / 2}\n70\n1\n" + string.Concat(xy.Select((v, i) => FormattableString.Invariant($"{(i % 2 == 0 ? 10 : 20)}\n{v}\n")));
+            $"0\nLWPOLYLINE\n100\nAcDbEntity\n8\n{layer}\n100\nAcDbPolyline\n90\n{xy.Length / 2}\n70\n1\n" + string.Concat(xy.Select((v, i) => FormattableString.Invariant($"{(i % 2 == 0 ? 10 : 20)}\n{v}\n")));
 
         public static string Polyline(string layer, params double[] xy) =>
-            $"0\nPOLYLINE\n8\n{layer}\n66\n1\n10\n0\n20\n0\n30\n0\n" +
-            string.Concat(Enumerable.Range(0, xy.Length / 2).Select(i => FormattableString.Invariant($"0\nVERTEX\n8\n{layer}\n10\n{xy[2 * i]}\n20\n{xy[2 * i + 1]}\n30\n0\n"))) + "0\nSEQEND\n";
+            $"0\nPOLYLINE\n100\nAcDbEntity\n8\n{layer}\n100\nAcDb2dPolyline\n66\n1\n10\n0\n20\n0\n30\n0\n" +
+            string.Concat(Enumerable.Range(0, xy.Length / 2).Select(i => FormattableString.Invariant($"0\nVERTEX\n100\nAcDbEntity\n8\n{layer}\n100\nAcDbVertex\n100\nAcDb2dVertex\n10\n{xy[2 * i]}\n20\n{xy[2 * i + 1]}\n30\n0\n"))) + $"0\nSEQEND\n100\nAcDbEntity\n8\n{layer}\n";
 
         public static string Write(string folder, string name, params string[] entities)
         {
             string path = Path.Combine(folder, name);
-            File.WriteAllText(path, "0\nSECTION\n2\nHEADER\n9\n$ACADVER\n1\nAC1009\n0\nENDSEC\n0\nSECTION\n2\nTABLES\n0\nTABLE\n2\nLAYER\n70\n1\n" +
-                "0\nLAYER\n2\nbordo\n70\n0\n62\n3\n6\nCONTINUOUS\n0\nENDTAB\n0\nENDSEC\n0\nSECTION\n2\nENTITIES\n" +
-                "0\nLINE\n8\nbordo\n10\n0\n20\n0\n30\n0\n11\n99\n21\n99\n31\n0\n" + string.Concat(entities) + "0\nENDSEC\n0\nEOF\n");
+            File.WriteAllText(path, "0\nSECTION\n2\nHEADER\n9\n$ACADVER\n1\nAC1015\n0\nENDSEC\n0\nSECTION\n2\nTABLES\n0\nTABLE\n2\nLAYER\n100\nAcDbSymbolTable\n70\n1\n" +
+                "0\nLAYER\n100\nAcDbSymbolTableRecord\n100\nAcDbLayerTableRecord\n2\nbordo\n70\n0\n62\n3\n6\nCONTINUOUS\n0\nENDTAB\n0\nENDSEC\n0\nSECTION\n2\nENTITIES\n" +
+                "0\nLINE\n100\nAcDbEntity\n8\nbordo\n100\nAcDbLine\n10\n0\n20\n0\n30\n0\n11\n99\n21\n99\n31\n0\n" + string.Concat(entities) + "0\nENDSEC\n0\nEOF\n");
             return path;
         }
 
