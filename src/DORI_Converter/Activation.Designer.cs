@@ -136,7 +136,6 @@ namespace DORI_Converter
             this.Controls.Add(this.label_Codice);
             this.Controls.Add(this.textBox_Codice);
             this.Controls.Add(this.button_Attiva);
-            this.Font = new System.Drawing.Font("Roboto", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "Activation";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -54,7 +54,6 @@ namespace DORI_Converter
             this.ClientSize = new System.Drawing.Size(444, 279);
             this.Controls.Add(this.textBox_Note);
             this.Controls.Add(this.button_Chiudi);
-            this.Font = new System.Drawing.Font("Roboto", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "Changelog";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -294,7 +294,6 @@ namespace DORI_Converter
             this.Controls.Add(this.button_ColorePunti);
             this.Controls.Add(this.button_ColoreTesti);
             this.Controls.Add(this.button_Salva);
-            this.Font = new System.Drawing.Font("Roboto", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "Setting";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

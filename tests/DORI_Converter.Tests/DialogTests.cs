@@ -92,7 +92,7 @@ namespace DORI_Converter.Tests
                 Ui.Find<Button>(main, "button_EspandiN").PerformClick();
                 Assert.True(tree.Nodes[3].Nodes[1].IsExpanded);
                 Ui.Find<Button>(main, "button_ComprimiN").PerformClick();
-                Assert.False(tree.Nodes.Cast<TreeNode>().Any(n => n.IsExpanded || n.Nodes.Cast<TreeNode>().Any(p => p.IsExpanded)));
+                Assert.DoesNotContain(tree.Nodes.Cast<TreeNode>(), n => n.IsExpanded || n.Nodes.Cast<TreeNode>().Any(p => p.IsExpanded));
             }, Ui.File(dxf));
         }
 
