@@ -64,7 +64,8 @@ namespace netDxf
                 if (section != "ENTITIES") continue;
 
                 // the group codes of this entity, up to the next 0
-                List<Pair> entity = codes.Skip(i + 1).TakeWhile(c => c.Key != 0).ToList();
+                int end = codes.FindIndex(i + 1, c => c.Key == 0);
+                List<Pair> entity = codes.GetRange(i + 1, (end < 0 ? codes.Count : end) - i - 1);
                 Layer layer = new Layer(entity.FirstOrDefault(c => c.Key == 8).Value ?? "0");
                 if (name == "LWPOLYLINE")
                 {

@@ -43,7 +43,7 @@ namespace DORI_Converter.Tests
 
             Settings.Default.Reload();
             Assert.Equal((2.5f, "Numeri", 5), (Settings.Default.dimTestiTesti, Settings.Default.nomeLayerTesti, Settings.Default.DXFVersion));
-            Assert.Equal("AC1015", Drawing.Read(schema).SkipWhile(c => c.Value != "$ACADVER").ElementAt(1).Value);
+            Assert.Equal("AC1015", Drawing.Version(schema));
             Assert.All(Drawing.Entities(schema, "TEXT"), t => Assert.Equal(("Numeri", "2.5"), (t[8], t[40])));
         }
 

@@ -42,6 +42,11 @@ namespace DORI_Converter.Tests
         }
 
         /// <summary>
+        /// The $ACADVER a DXF file declares.
+        /// </summary>
+        public static string Version(string path) => Read(path).SkipWhile(c => c.Value != "$ACADVER").ElementAt(1).Value;
+
+        /// <summary>
         /// The group codes of each entity of the given type, in file order.
         /// </summary>
         public static List<Dictionary<int, string>> Entities(string path, string type)

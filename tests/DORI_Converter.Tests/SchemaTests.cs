@@ -22,8 +22,6 @@ namespace DORI_Converter.Tests
             Ui.Find<Button>(main, button).PerformClick();
         }, [Ui.File(dxf), .. answers]);
 
-        private static string Version(string path) => Drawing.Read(path).SkipWhile(c => c.Value != "$ACADVER").ElementAt(1).Value;
-
         [Fact]
         public void NewSchemaHoldsPointsLabelsAndOutlines()
         {
@@ -32,7 +30,7 @@ namespace DORI_Converter.Tests
             var seen = Draw(Drawing.Survey(folder), "button_GeneraSchemaN", Ui.File(schema));
             Assert.Equal($"OK: Lo schema del rilievo è stato corretamente esportato nel percorso: {schema}", seen[5]);
 
-            Assert.Equal("AC1032", Version(schema));
+            Assert.Equal("AC1032", Drawing.Version(schema));
             var points = Drawing.Entities(schema, "POINT");
             Assert.Equal(9, points.Count);
             Assert.All(points, p => Assert.Equal(("Punti", "1"), (p[8], p[62])));
@@ -61,7 +59,7 @@ namespace DORI_Converter.Tests
             var seen = Draw(dxf, "button_AggiornaSchema");
             Assert.Equal($"OK: Lo schema del rilievo è stato corretamente esportato nel percorso: {updated}", seen[4]);
 
-            Assert.Equal("AC1032", Version(updated));
+            Assert.Equal("AC1032", Drawing.Version(updated));
             Assert.Equal("bordo", Drawing.Entities(updated, "LINE").Single()[8]);
             Assert.Equal(["OR001", "sp002"], Drawing.Entities(updated, "LWPOLYLINE").Select(l => l[8]));
             Assert.Equal(4, Drawing.Entities(updated, "VERTEX").Count);
