@@ -360,8 +360,8 @@ namespace DORI_Converter
 
             List<string> result = new List<string>();
 
-            IEnumerable<LwPolyline> semiPolyline = dxf.LwPolylines.Where(ele => ((ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD") || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP"));
-            IEnumerable<Polyline> semiPolyline2 = dxf.Polylines.ToList().Where(ele => ((ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD") || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP"));
+            IEnumerable<LwPolyline> semiPolyline = dxf.LwPolylines.Where(ele => (ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && (string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP")));
+            IEnumerable<Polyline> semiPolyline2 = dxf.Polylines.ToList().Where(ele => (ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && (string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP")));
 
 
             if (semiPolyline.Count() != 0)
@@ -390,7 +390,9 @@ namespace DORI_Converter
                 MessageBox.Show("Devi prima selezionare il percorso del file DXF", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            else Elaborazione(fileDXF, fileTXT);
+            output.Clear();
+            countP = 1;
+            Elaborazione(fileDXF, fileTXT);
         }
 
         private void ChangeMultiButton(Button pulsante, string title, Image image, ContentAlignment allineamento)
@@ -485,6 +487,9 @@ namespace DORI_Converter
                         result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     case "OE":
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
+                        break;
+                    case "PD":
                         result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     default:

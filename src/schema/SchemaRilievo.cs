@@ -57,8 +57,8 @@ namespace schema
             dxf.DrawingVariables.AcadVer = versioneDxf;
 
             // Counts the distinct num_oggetto values among SP points; OR, OE, ZD and PD follow the
-            // same pattern. Each count sets how many vertex lists of that type are appended for
-            // every point in the loop below.
+            // same pattern. Each count sets how many vertex lists of that type are appended at the
+            // first point of the loop below.
             var filtriTotali = punti.Where(x => x.tipo == "SP")
                        .GroupBy(x => new
                        {
@@ -129,6 +129,9 @@ namespace schema
                 geo1.Color = new AciColor(Properties.Settings.Default.colorLayerPunti);
                 dxf.AddEntity(geo1);
 
+                //aggiorno il punto iniziale della battuta se trovo un prunto con ordine_chiusura=1
+                if (dato.ordine_chiusura == 1) precDato = dato;
+
                 //posizione testo
                 float x = (float)dato.X + offsetTestoX;
                 float y = (float)dato.Y + offsetTestoY;
@@ -145,10 +148,11 @@ namespace schema
                 if (prossimoDato.ordine_chiusura == 1 || i == punti.Count - 1)
                 {
                     // A run ends when the next point has ordine_chiusura 1 or the list ends.
-                    // precDato moves only after this check, so the closing label goes on the start
-                    // of the run just ended. Example: points numbered 1, 2, 3, 4, where 1 and 4
-                    // have ordine_chiusura 1. At i = 2 the offset becomes 1 and "4" is written at
-                    // point 1; point 4 is then labelled "5".
+                    // precDato has already moved to a point with ordine_chiusura 1, so the closing
+                    // label goes on the start of the run just ended, even a run of one point.
+                    // Example: points numbered 1, 2, 3, 4, where 1 and 4 have ordine_chiusura 1.
+                    // At i = 2 the offset becomes 1 and "4" is written at point 1; point 4 is then
+                    // labelled "5", and "6" is written at point 4 itself.
                     valoreOffsetSchermo++;
                     valoreSchermo = (dato.numero + valoreOffsetSchermo).ToString();
 
@@ -164,33 +168,28 @@ namespace schema
                     scriviTesto(dxf, valoreSchermo, new Layer($"{Properties.Settings.Default.nomeLayerTesti}"), xB, yB, dimTesto, style, coordColor);
                 }
 
-                //aggiorno il punto iniziale della battuta se trovo un prunto con ordine_chiusura=1
-                if (dato.ordine_chiusura == 1) precDato = dato;
-
-
-                // For each object type, collects the vertices of every point of that type whose
-                // num_oggetto equals the current point's. The list is appended once per distinct
-                // object counted above, and it is empty when that num_oggetto has no points of the
-                // type.
-                for (int ii = 0; ii < conteggioTotale; ii++)
+                // At the first point, for each object type, collects the vertices of every point of
+                // that type for each distinct num_oggetto counted above, so each object gets one
+                // vertex list.
+                for (int ii = 0; i == 0 && ii < conteggioTotale; ii++)
                 {
-                    listaPoliLineeSP.Add(ScansioneLista(punti, numOggetto: dato.num_oggetto, tipo: "SP"));
+                    listaPoliLineeSP.Add(ScansioneLista(punti, numOggetto: filtriTotali.ElementAt(ii).Key.num_oggetto, tipo: "SP"));
                 }
-                for (int ii = 0; ii < conteggioTotale02; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotale02; ii++)
                 {
-                    listaPoliLineeOR.Add(ScansioneLista(punti, numOggetto: dato.num_oggetto, tipo: "OR"));
+                    listaPoliLineeOR.Add(ScansioneLista(punti, numOggetto: filtriTotali02.ElementAt(ii).Key.num_oggetto, tipo: "OR"));
                 }
-                for (int ii = 0; ii < conteggioTotale03; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotale03; ii++)
                 {
-                    listaPoliLineeOE.Add(ScansioneLista(punti, numOggetto: dato.num_oggetto, tipo: "OE"));
+                    listaPoliLineeOE.Add(ScansioneLista(punti, numOggetto: filtriTotali03.ElementAt(ii).Key.num_oggetto, tipo: "OE"));
                 }
-                for (int ii = 0; ii < conteggioTotale05; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotale05; ii++)
                 {
-                    listaPoliLineePD.Add(ScansioneLista(punti, numOggetto: dato.num_oggetto, tipo: "PD"));
+                    listaPoliLineePD.Add(ScansioneLista(punti, numOggetto: filtriTotali05.ElementAt(ii).Key.num_oggetto, tipo: "PD"));
                 }
-                for (int ii = 0; ii < conteggioTotale04; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotale04; ii++)
                 {
-                    listaPoliLineeZD.Add(ScansioneLista(punti, numOggetto: dato.num_oggetto, tipo: "ZD"));
+                    listaPoliLineeZD.Add(ScansioneLista(punti, numOggetto: filtriTotali04.ElementAt(ii).Key.num_oggetto, tipo: "ZD"));
                 }
             }
 
@@ -271,6 +270,9 @@ namespace schema
                 geo1.Color = new AciColor(Properties.Settings.Default.colorLayerPunti);
                 dxf.AddEntity(geo1);
 
+                //aggiorno il punto iniziale della battuta se trovo un prunto con ordine_chiusura=1
+                if (dato.ordine_chiusura == 1) precDato = dato;
+
                 //posizione testo
                 float x = (float)dato.X + offsetTestoX;
                 float y = (float)dato.Y + offsetTestoY;
@@ -297,9 +299,6 @@ namespace schema
 
                     scriviTesto(dxf, valoreSchermo, new Layer($"{Properties.Settings.Default.nomeLayerTesti}"), xB, yB, dimTesto, style, coordColor);
                 }
-
-                //aggiorno il punto iniziale della battuta se trovo un prunto con ordine_chiusura=1
-                if (dato.ordine_chiusura == 1) precDato = dato;
             }
             // Drops the last four characters, such as a ".dxf" extension, and appends a suffix:
             // "rilievo.dxf" becomes "rilievo - aggiornato.dxf". A path shorter than four

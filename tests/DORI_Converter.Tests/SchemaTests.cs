@@ -44,7 +44,8 @@ namespace DORI_Converter.Tests
             Assert.False(texts[2].ContainsKey(62));
             Assert.True(texts[3].ContainsKey(62));
 
-            var outlines = Drawing.Entities(schema, "LWPOLYLINE").Where(l => l[90] != "0").Select(l => (l[8], l[90], l[70], l[10], l[20])).Distinct();
+            // one closed outline per object
+            var outlines = Drawing.Entities(schema, "LWPOLYLINE").Select(l => (l[8], l[90], l[70], l[10], l[20]));
             Assert.Equal([("Entita SP", "2", "1", "0", "0"), ("Entita OR", "3", "1", "10", "20"), ("Entita OE", "2", "1", "1.5", "2.25"), ("Entita PD", "2", "1", "7", "8")], outlines);
 
             var layers = Drawing.Entities(schema, "LAYER").ToDictionary(l => l[2], l => l[62]);

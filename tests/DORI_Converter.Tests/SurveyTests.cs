@@ -58,20 +58,21 @@ namespace DORI_Converter.Tests
         }
 
         [Fact]
-        public void LoadReportsWrongLayerNamesAndFilesThatAreNotDxf()
+        public void LoadSkipsWrongLayerNamesAndReportsFilesThatAreNotDxf()
         {
             string folder = Ui.Folder();
-            string layer = Drawing.Write(folder, "layer.dxf", Drawing.LwPolyline("SP01", 0, 0, 1, 1));
+            // SP01 is not named as a survey object, so it is left out and the PD is still loaded
+            string layer = Drawing.Write(folder, "layer.dxf", Drawing.LwPolyline("SP01", 0, 0, 1, 1), Drawing.Polyline("PD004", 7, 8, 9, 10));
             string text = Path.Combine(folder, "testo.dxf");
             File.WriteAllText(text, "non è un disegno\n");
             var seen = Ui.Main(main =>
             {
                 Load(main);
-                Assert.Empty(Tree(main).Nodes);
                 Load(main);
-            }, Ui.File(layer), Ui.Close, Ui.File(text), Ui.Close);
-            Assert.StartsWith("Errore: Lunghezza dei nomi dei layer errata.", seen[4]);
-            Assert.Equal("Errore: File DXF errato", seen[6]);
+                Assert.Equal(["PD004"], Tree(main).Nodes.Cast<TreeNode>().Select(n => n.Text));
+            }, Ui.File(text), Ui.Close, Ui.File(layer));
+            Assert.Equal("Errore: File DXF errato", seen[4]);
+            Assert.Equal(6, seen.Count);
         }
 
         [Fact]
