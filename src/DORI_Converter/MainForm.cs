@@ -487,8 +487,6 @@ namespace DORI_Converter
                         result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     case "OE":
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
-                        break;
                     case "PD":
                         result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
