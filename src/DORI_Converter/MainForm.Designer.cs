@@ -46,7 +46,7 @@ namespace DORI_Converter
             this.button_Activate = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
             this.label4 = new System.Windows.Forms.Label();
-            this.l_decrizioneComando = new System.Windows.Forms.Label();
+            this.l_descrizioneComando = new System.Windows.Forms.Label();
             this.button_Licenza = new System.Windows.Forms.Button();
             this.button_Manuale = new System.Windows.Forms.Button();
             this.label7 = new System.Windows.Forms.Label();
@@ -194,7 +194,7 @@ namespace DORI_Converter
             this.button_GeneraSchemaN.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.toolTip1.SetToolTip(this.button_GeneraSchemaN, "Genera un nuovo schema del rilievo");
             this.button_GeneraSchemaN.UseVisualStyleBackColor = true;
-            this.button_GeneraSchemaN.Click += new System.EventHandler(this.button3_Click);
+            this.button_GeneraSchemaN.Click += new System.EventHandler(this.button_GeneraSchemaN_Click);
             // 
             // groupBox1
             // 
@@ -262,7 +262,7 @@ namespace DORI_Converter
             this.groupBox3.Controls.Add(this.label3);
             this.groupBox3.Controls.Add(this.label4);
             this.groupBox3.Controls.Add(this.checkBox_open_end);
-            this.groupBox3.Controls.Add(this.l_decrizioneComando);
+            this.groupBox3.Controls.Add(this.l_descrizioneComando);
             this.groupBox3.Controls.Add(this.button_Licenza);
             this.groupBox3.Controls.Add(this.button_Manuale);
             this.groupBox3.Controls.Add(this.label7);
@@ -463,14 +463,14 @@ namespace DORI_Converter
             this.label4.TabIndex = 24;
             this.label4.Text = "DYNAMIC SELECTION";
             // 
-            // l_decrizioneComando
+            // l_descrizioneComando
             // 
-            this.l_decrizioneComando.Font = new System.Drawing.Font("Roboto", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.l_decrizioneComando.Location = new System.Drawing.Point(18, 277);
-            this.l_decrizioneComando.Name = "l_decrizioneComando";
-            this.l_decrizioneComando.Size = new System.Drawing.Size(258, 58);
-            this.l_decrizioneComando.TabIndex = 17;
-            this.l_decrizioneComando.Text = "La selezione corrente non richiede una scelta";
+            this.l_descrizioneComando.Font = new System.Drawing.Font("Roboto", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.l_descrizioneComando.Location = new System.Drawing.Point(18, 277);
+            this.l_descrizioneComando.Name = "l_descrizioneComando";
+            this.l_descrizioneComando.Size = new System.Drawing.Size(258, 58);
+            this.l_descrizioneComando.TabIndex = 17;
+            this.l_descrizioneComando.Text = "La selezione corrente non richiede una scelta";
             // 
             // button_Licenza
             // 
@@ -687,7 +687,7 @@ namespace DORI_Converter
         private System.Windows.Forms.Label label4;
         private System.Windows.Forms.Button button_Info;
         private System.Windows.Forms.Button button_Exit;
-        private System.Windows.Forms.Label l_decrizioneComando;
+        private System.Windows.Forms.Label l_descrizioneComando;
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.Button button_AllT;
         private System.Windows.Forms.Button button_AllP;

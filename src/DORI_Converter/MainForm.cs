@@ -34,23 +34,21 @@ namespace DORI_Converter
         public MainForm()
         {
             InitializeComponent();
-            MouseDown += Form1_MouseDown;
-            MouseMove += Form1_MouseMove;
+            MouseDown += MainForm_MouseDown;
+            MouseMove += MainForm_MouseMove;
             
         }
 
-        private void Form1_MouseDown(object sender, MouseEventArgs e)
+        private void MainForm_MouseDown(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                int xOffset = -e.X;
-                int yOffset = -e.Y;
-                mouseOffset = new Point(xOffset, yOffset);
+                mouseOffset = new Point(-e.X, -e.Y);
                 isMouseDown = true;
             }
         }
 
-        private void Form1_MouseMove(object sender, MouseEventArgs e)
+        private void MainForm_MouseMove(object sender, MouseEventArgs e)
         {
             if (isMouseDown)
             {
@@ -142,7 +140,7 @@ namespace DORI_Converter
             return Lp;
         }
 
-        public void ItemAssing(string pressed)
+        public void ItemAssign(string pressed)
         {
             if (lista_output.SelectedNode.Level == 0 || lista_output.SelectedNode.Level == 1)
             {
@@ -313,24 +311,24 @@ namespace DORI_Converter
             return true;
         }
 
-        public void riga_close(Punto frist, Punto last, ref List<string> riga, ref int addittion)
+        public void riga_close(Punto first, Punto last, ref List<string> riga, ref int addition)
         {
             switch (last.tipo)
             {
                 case "OR":
-                    riga.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", last.numero + 1 + addittion, frist.tipo, frist.num_oggetto, last.ordine_chiusura + 1, frist.Y, frist.X, frist.posizione));
+                    riga.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", last.numero + 1 + addition, first.tipo, first.num_oggetto, last.ordine_chiusura + 1, first.Y, first.X, first.posizione));
                     break;
                 case "OE":
-                    riga.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", last.numero + 1 + addittion, frist.tipo, frist.num_oggetto, last.ordine_chiusura + 1, frist.Y, frist.X, frist.posizione));
+                    riga.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", last.numero + 1 + addition, first.tipo, first.num_oggetto, last.ordine_chiusura + 1, first.Y, first.X, first.posizione));
                     break;
                 case "PD":
-                    riga.Add(string.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", last.numero + 1 + addittion, frist.tipo, frist.num_oggetto, last.ordine_chiusura + 1, frist.Y, frist.X, frist.posizione));
+                    riga.Add(string.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", last.numero + 1 + addition, first.tipo, first.num_oggetto, last.ordine_chiusura + 1, first.Y, first.X, first.posizione));
                     break;
                 default:
-                    riga.Add(string.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||||||", last.numero + 1 + addittion, frist.tipo, frist.num_oggetto, last.ordine_chiusura + 1, frist.Y, frist.X));
+                    riga.Add(string.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||||||", last.numero + 1 + addition, first.tipo, first.num_oggetto, last.ordine_chiusura + 1, first.Y, first.X));
                     break;
             }
-            addittion += 1;
+            addition += 1;
         }
 
         public void treeview_change_image(TreeNode nodo)
@@ -360,19 +358,19 @@ namespace DORI_Converter
 
             List<string> result = new List<string>();
 
-            IEnumerable<LwPolyline> semiPolyline = dxf.LwPolylines.Where(ele => (ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && (string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP")));
-            IEnumerable<Polyline> semiPolyline2 = dxf.Polylines.ToList().Where(ele => (ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && (string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP")));
+            IEnumerable<LwPolyline> lwPolylineRilievo = dxf.LwPolylines.Where(ele => (ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && (string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP")));
+            IEnumerable<Polyline> polylineRilievo = dxf.Polylines.ToList().Where(ele => (ele.Layer.Name.Length == 5 && ele.Layer.Name.Substring(3).All(char.IsDigit) && (string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OR" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "OE" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "PD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "ZD" || string.Join("", ele.Layer.Name.Take(2)).ToUpper() == "SP")));
 
 
-            if (semiPolyline.Count() != 0)
+            if (lwPolylineRilievo.Count() != 0)
             {
                 clearing = true;
-                doric_new(semiPolyline.ToList());
+                doric_new(lwPolylineRilievo.ToList());
             }
-            if (semiPolyline2.Count() != 0)
+            if (polylineRilievo.Count() != 0)
             {
-                clearing = semiPolyline.Count() == 0;
-                doric_new(Convert(semiPolyline2.ToList()));
+                clearing = lwPolylineRilievo.Count() == 0;
+                doric_new(Convert(polylineRilievo.ToList()));
             }
             poly_num = -1;
             enable_Export(false);
@@ -436,22 +434,22 @@ namespace DORI_Converter
                 case "OR":
                     ChangeMultiButton(button_Multi1, "SP", Resources.SP, ContentAlignment.MiddleRight);
                     ChangeMultiButton(button_Multi2, "ZD", Resources.ZD, ContentAlignment.MiddleRight);
-                    l_decrizioneComando.Text = "Seleziona un oggetto dalla lista punti e poi scegli se insiste su Specchio Acqueo  (SP) o Zona Demaniale (ZD)";
+                    l_descrizioneComando.Text = "Seleziona un oggetto dalla lista punti e poi scegli se insiste su Specchio Acqueo  (SP) o Zona Demaniale (ZD)";
                     break;
                 case "OE":
                     ChangeMultiButton(button_Multi1, "P", Resources.parziale, ContentAlignment.MiddleRight);
                     ChangeMultiButton(button_Multi2, "T", Resources.totale, ContentAlignment.MiddleRight);
-                    l_decrizioneComando.Text = "Seleziona un oggetto dalla lista punti e poi scegli se l'OE è richiesta solo parzialmente (P) o totalmente (T)";
+                    l_descrizioneComando.Text = "Seleziona un oggetto dalla lista punti e poi scegli se l'OE è richiesta solo parzialmente (P) o totalmente (T)";
                     break;
                 case "PD":
                     ChangeMultiButton(button_Multi1, "P", Resources.parziale, ContentAlignment.MiddleRight);
                     ChangeMultiButton(button_Multi2, "T", Resources.totale, ContentAlignment.MiddleRight);
-                    l_decrizioneComando.Text = "Seleziona un oggetto dalla lista punti e poi scegli se la PD è richiesta solo parzialmente (P) o totalmente (T)";
+                    l_descrizioneComando.Text = "Seleziona un oggetto dalla lista punti e poi scegli se la PD è richiesta solo parzialmente (P) o totalmente (T)";
                     break;
                 case "None":
                     ChangeMultiButton(button_Multi1, "--", null, ContentAlignment.MiddleCenter);
                     ChangeMultiButton(button_Multi2, "--", null, ContentAlignment.MiddleCenter);
-                    l_decrizioneComando.Text = "La selezione corrente non richiede una scelta.";
+                    l_descrizioneComando.Text = "La selezione corrente non richiede una scelta.";
                     break;
             }
         }
@@ -464,34 +462,34 @@ namespace DORI_Converter
                 return;
             }
 
-            Punto frist = new Punto(0, 0, 0, "tipo", "XX", 0);
+            Punto first = new Punto(0, 0, 0, "tipo", "XX", 0);
             Punto last = new Punto(0, 0, 0, "tipo", "XX", 0);
             List<string> result = new List<string>();
             bool first_r = true;
-            int addittion = 0;
+            int addition = 0;
             int j = 1;
 
             foreach (Punto p in output)
             {
                 if (!first_r && p.ordine_chiusura == 1)
                 {
-                    riga_close(frist, last, ref result, ref addittion);
+                    riga_close(first, last, ref result, ref addition);
                 }
                 if (p.ordine_chiusura == 1)  // Punto di partenza
                 {
-                    frist = p;
+                    first = p;
                 }
                 switch (p.tipo)
                 {
                     case "OR":
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     case "OE":
                     case "PD":
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     default:
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X));
                         break;
                 }
                 first_r = false;
@@ -499,7 +497,7 @@ namespace DORI_Converter
                 //Chiamo la riga_close se sono all'ultimo record
                 if (j == output.Count)
                 {
-                    riga_close(frist, last, ref result, ref addittion);
+                    riga_close(first, last, ref result, ref addition);
                 }
                 j++;
             }
@@ -622,7 +620,7 @@ namespace DORI_Converter
             Environment.Exit(0);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void button_GeneraSchemaN_Click(object sender, EventArgs e)
         {
             saveFileDialog.Filter = "File DXF (*.dxf)|*.dxf";
             saveFileDialog.FileName = "nuovo schema";
@@ -645,36 +643,36 @@ namespace DORI_Converter
             }
             else return;
 
-            Punto frist = new Punto(0, 0, 0, "tipo", "XX", 0);
+            Punto first = new Punto(0, 0, 0, "tipo", "XX", 0);
             Punto last = new Punto(0, 0, 0, "tipo", "XX", 0);
             List<string> result = new List<string>();
             bool first_r = true;
-            int addittion = 0;
+            int addition = 0;
             int j =1;
 
             foreach (Punto p in output)
             {
                 if (!first_r && p.ordine_chiusura == 1)
                 {
-                    riga_close(frist, last, ref result, ref addittion);
+                    riga_close(first, last, ref result, ref addition);
                 }
                 if(p.ordine_chiusura == 1)  // Punto di partenza
                 {
-                    frist = p;
+                    first = p;
                 }
                 switch (p.tipo)
                 {
                     case "OR":
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}||||||||||{6}|||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     case "OE":
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     case "PD":
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||{6}||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X, p.posizione));
                         break;
                     default:
-                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||||||", p.numero + addittion, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X));
+                        result.Add(String.Format("{0}|{1}|{2}|{3}|GB|{4:0.000}|{5:0.000}|||||||||||||||", p.numero + addition, p.tipo, p.num_oggetto, p.ordine_chiusura, p.Y, p.X));
                         break;
                 }
                 first_r = false;
@@ -682,7 +680,7 @@ namespace DORI_Converter
                 //Chiamo la riga_close se sono all'ultimo record
                 if (j == output.Count)
                 {
-                    riga_close(frist, last, ref result, ref addittion);
+                    riga_close(first, last, ref result, ref addition);
                 }
                 j++;
             }
@@ -782,13 +780,13 @@ namespace DORI_Converter
             switch (checkSelection())
             {
                 case "OR":
-                    ItemAssing("SP");
+                    ItemAssign("SP");
                     break;
                 case "OE":
-                    ItemAssing("P");
+                    ItemAssign("P");
                     break;
                 case "PD":
-                    ItemAssing("P2");
+                    ItemAssign("P2");
                     break;
                 case "None":
                     break;
@@ -800,13 +798,13 @@ namespace DORI_Converter
             switch (checkSelection())
             {
                 case "OR":
-                    ItemAssing("ZD");
+                    ItemAssign("ZD");
                     break;
                 case "OE":
-                    ItemAssing("T");
+                    ItemAssign("T");
                     break;
                 case "PD":
-                    ItemAssing("T2");
+                    ItemAssign("T2");
                     break;
                 case "None":
                     break;
