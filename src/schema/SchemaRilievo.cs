@@ -59,47 +59,47 @@ namespace schema
             // Counts the distinct num_oggetto values among SP points; OR, OE, ZD and PD follow the
             // same pattern. Each count sets how many vertex lists of that type are appended at the
             // first point of the loop below.
-            var filtriTotali = punti.Where(x => x.tipo == "SP")
+            var filtriTotaliSP = punti.Where(x => x.tipo == "SP")
                        .GroupBy(x => new
                        {
                            x.tipo,
                            x.num_oggetto
                        });
-            int conteggioTotale = filtriTotali.Count();
+            int conteggioTotaleSP = filtriTotaliSP.Count();
 
 
-            var filtriTotali02 = punti.Where(x => x.tipo == "OR")
+            var filtriTotaliOR = punti.Where(x => x.tipo == "OR")
                        .GroupBy(x => new
                        {
                            x.tipo,
                            x.num_oggetto
                        });
-            int conteggioTotale02 = filtriTotali02.Count();
+            int conteggioTotaleOR = filtriTotaliOR.Count();
 
 
-            var filtriTotali03 = punti.Where(x => x.tipo == "OE")
+            var filtriTotaliOE = punti.Where(x => x.tipo == "OE")
                        .GroupBy(x => new
                        {
                            x.tipo,
                            x.num_oggetto
                        });
-            int conteggioTotale03 = filtriTotali03.Count();
+            int conteggioTotaleOE = filtriTotaliOE.Count();
 
-            var filtriTotali04 = punti.Where(x => x.tipo == "ZD")
+            var filtriTotaliZD = punti.Where(x => x.tipo == "ZD")
                        .GroupBy(x => new
                        {
                            x.tipo,
                            x.num_oggetto
                        });
-            int conteggioTotale04 = filtriTotali04.Count();
+            int conteggioTotaleZD = filtriTotaliZD.Count();
 
-            var filtriTotali05 = punti.Where(x => x.tipo == "PD")
+            var filtriTotaliPD = punti.Where(x => x.tipo == "PD")
                        .GroupBy(x => new
                        {
                            x.tipo,
                            x.num_oggetto
                        });
-            int conteggioTotale05 = filtriTotali05.Count();
+            int conteggioTotalePD = filtriTotaliPD.Count();
 
             string valoreSchermo;
             // Grows by one each time a run closes, so every later label is shifted up by the
@@ -122,14 +122,13 @@ namespace schema
                     prossimoDato = punti[i];
                 }
 
-                netDxf.Entities.Point geo1 = new(new Vector3(dato.X, dato.Y, 0));
-                netDxf.Entities.Text text1 = new();
+                netDxf.Entities.Point punto = new(new Vector3(dato.X, dato.Y, 0));
 
-                geo1.Layer = new Layer($"{Properties.Settings.Default.nomeLayerPunti}");
-                geo1.Color = new AciColor(Properties.Settings.Default.colorLayerPunti);
-                dxf.AddEntity(geo1);
+                punto.Layer = new Layer(Properties.Settings.Default.nomeLayerPunti);
+                punto.Color = new AciColor(Properties.Settings.Default.colorLayerPunti);
+                dxf.AddEntity(punto);
 
-                //aggiorno il punto iniziale della battuta se trovo un prunto con ordine_chiusura=1
+                //aggiorno il punto iniziale della battuta se trovo un punto con ordine_chiusura=1
                 if (dato.ordine_chiusura == 1) precDato = dato;
 
                 //posizione testo
@@ -142,7 +141,7 @@ namespace schema
 
                 valoreSchermo = (dato.numero + valoreOffsetSchermo).ToString();
 
-                scriviTesto(dxf, valoreSchermo, new Layer($"{Properties.Settings.Default.nomeLayerTesti}"), x, y, dimTesto, style, Properties.Settings.Default.colorLayerTesti);
+                scriviTesto(dxf, valoreSchermo, new Layer(Properties.Settings.Default.nomeLayerTesti), x, y, dimTesto, style, Properties.Settings.Default.colorLayerTesti);
 
                 //stampo l'id dell'ultimo punto della battuta
                 if (prossimoDato.ordine_chiusura == 1 || i == punti.Count - 1)
@@ -161,35 +160,35 @@ namespace schema
                     // the closing label stands apart from the regular ones.
                     int sommaColore = 127 - Properties.Settings.Default.colorLayerTesti.R;
                     int redColor = (sommaColore < 0) ? 0 : 255;
-                    int greeColor = Properties.Settings.Default.colorLayerTesti.G;
+                    int greenColor = Properties.Settings.Default.colorLayerTesti.G;
                     int blueColor = Properties.Settings.Default.colorLayerTesti.B;
-                    Color coordColor = Color.FromArgb(0, redColor, greeColor, blueColor);
+                    Color coordColor = Color.FromArgb(0, redColor, greenColor, blueColor);
 
-                    scriviTesto(dxf, valoreSchermo, new Layer($"{Properties.Settings.Default.nomeLayerTesti}"), xB, yB, dimTesto, style, coordColor);
+                    scriviTesto(dxf, valoreSchermo, new Layer(Properties.Settings.Default.nomeLayerTesti), xB, yB, dimTesto, style, coordColor);
                 }
 
                 // At the first point, for each object type, collects the vertices of every point of
                 // that type for each distinct num_oggetto counted above, so each object gets one
                 // vertex list.
-                for (int ii = 0; i == 0 && ii < conteggioTotale; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotaleSP; ii++)
                 {
-                    listaPoliLineeSP.Add(ScansioneLista(punti, numOggetto: filtriTotali.ElementAt(ii).Key.num_oggetto, tipo: "SP"));
+                    listaPoliLineeSP.Add(ScansioneLista(punti, numOggetto: filtriTotaliSP.ElementAt(ii).Key.num_oggetto, tipo: "SP"));
                 }
-                for (int ii = 0; i == 0 && ii < conteggioTotale02; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotaleOR; ii++)
                 {
-                    listaPoliLineeOR.Add(ScansioneLista(punti, numOggetto: filtriTotali02.ElementAt(ii).Key.num_oggetto, tipo: "OR"));
+                    listaPoliLineeOR.Add(ScansioneLista(punti, numOggetto: filtriTotaliOR.ElementAt(ii).Key.num_oggetto, tipo: "OR"));
                 }
-                for (int ii = 0; i == 0 && ii < conteggioTotale03; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotaleOE; ii++)
                 {
-                    listaPoliLineeOE.Add(ScansioneLista(punti, numOggetto: filtriTotali03.ElementAt(ii).Key.num_oggetto, tipo: "OE"));
+                    listaPoliLineeOE.Add(ScansioneLista(punti, numOggetto: filtriTotaliOE.ElementAt(ii).Key.num_oggetto, tipo: "OE"));
                 }
-                for (int ii = 0; i == 0 && ii < conteggioTotale05; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotalePD; ii++)
                 {
-                    listaPoliLineePD.Add(ScansioneLista(punti, numOggetto: filtriTotali05.ElementAt(ii).Key.num_oggetto, tipo: "PD"));
+                    listaPoliLineePD.Add(ScansioneLista(punti, numOggetto: filtriTotaliPD.ElementAt(ii).Key.num_oggetto, tipo: "PD"));
                 }
-                for (int ii = 0; i == 0 && ii < conteggioTotale04; ii++)
+                for (int ii = 0; i == 0 && ii < conteggioTotaleZD; ii++)
                 {
-                    listaPoliLineeZD.Add(ScansioneLista(punti, numOggetto: filtriTotali04.ElementAt(ii).Key.num_oggetto, tipo: "ZD"));
+                    listaPoliLineeZD.Add(ScansioneLista(punti, numOggetto: filtriTotaliZD.ElementAt(ii).Key.num_oggetto, tipo: "ZD"));
                 }
             }
 
@@ -263,14 +262,13 @@ namespace schema
                     prossimoDato = punti[i];
                 }
 
-                netDxf.Entities.Point geo1 = new(new Vector3(dato.X, dato.Y, 0));
-                netDxf.Entities.Text text1 = new();
+                netDxf.Entities.Point punto = new(new Vector3(dato.X, dato.Y, 0));
 
-                geo1.Layer = new Layer($"{Properties.Settings.Default.nomeLayerPunti}");
-                geo1.Color = new AciColor(Properties.Settings.Default.colorLayerPunti);
-                dxf.AddEntity(geo1);
+                punto.Layer = new Layer(Properties.Settings.Default.nomeLayerPunti);
+                punto.Color = new AciColor(Properties.Settings.Default.colorLayerPunti);
+                dxf.AddEntity(punto);
 
-                //aggiorno il punto iniziale della battuta se trovo un prunto con ordine_chiusura=1
+                //aggiorno il punto iniziale della battuta se trovo un punto con ordine_chiusura=1
                 if (dato.ordine_chiusura == 1) precDato = dato;
 
                 //posizione testo
@@ -283,7 +281,7 @@ namespace schema
 
                 valoreSchermo = (dato.numero + valoreOffsetSchermo).ToString();
 
-                scriviTesto(dxf, valoreSchermo, new Layer($"{Properties.Settings.Default.nomeLayerTesti}"), x, y, dimTesto, style, Properties.Settings.Default.colorLayerTesti);
+                scriviTesto(dxf, valoreSchermo, new Layer(Properties.Settings.Default.nomeLayerTesti), x, y, dimTesto, style, Properties.Settings.Default.colorLayerTesti);
 
                 //stampo l'id dell'ultimo punto della battuta
                 if (prossimoDato.ordine_chiusura == 1 || i == punti.Count - 1)
@@ -293,11 +291,11 @@ namespace schema
 
                     int sommaColore = 127 - Properties.Settings.Default.colorLayerTesti.R;
                     int redColor = (sommaColore < 0) ? 0 : 255;
-                    int greeColor = Properties.Settings.Default.colorLayerTesti.G;
+                    int greenColor = Properties.Settings.Default.colorLayerTesti.G;
                     int blueColor = Properties.Settings.Default.colorLayerTesti.B;
-                    Color coordColor = Color.FromArgb(0, redColor, greeColor, blueColor);
+                    Color coordColor = Color.FromArgb(0, redColor, greenColor, blueColor);
 
-                    scriviTesto(dxf, valoreSchermo, new Layer($"{Properties.Settings.Default.nomeLayerTesti}"), xB, yB, dimTesto, style, coordColor);
+                    scriviTesto(dxf, valoreSchermo, new Layer(Properties.Settings.Default.nomeLayerTesti), xB, yB, dimTesto, style, coordColor);
                 }
             }
             // Drops the last four characters, such as a ".dxf" extension, and appends a suffix:
@@ -314,7 +312,7 @@ namespace schema
         static private void scriviTesto(DxfDocument dxf, string testo, Layer layer, double x, double y, float altezzaTesto, TextStyle stile, Color coloreTesto)
         {
             netDxf.Entities.Text testo1 = new netDxf.Entities.Text(testo, new Vector3(x, y, 0), altezzaTesto, stile);
-            testo1.Layer = new Layer($"{Properties.Settings.Default.nomeLayerTesti}");
+            testo1.Layer = new Layer(Properties.Settings.Default.nomeLayerTesti);
             testo1.Layer.Color = ConvertToAciColor(Properties.Settings.Default.colorLayerTesti);
             testo1.Alignment = TextAlignment.TopRight;
             if (coloreTesto != Properties.Settings.Default.colorLayerTesti)
@@ -371,15 +369,10 @@ namespace schema
         /// </summary>
         static private List<LwPolylineVertex> ScansioneLista(List<MainForm.Punto> punti, string numOggetto, string tipo)
         {
-            LwPolylineVertex polilinea;
             List<LwPolylineVertex> listaPuntiValori = [];
-            foreach (var risultato in punti.Where(x =>
+            foreach (var risultato in punti.Where(x => x.tipo == tipo && x.num_oggetto == numOggetto))
             {
-                return x.tipo == tipo && x.num_oggetto == numOggetto;
-            }))
-            {
-                polilinea = new LwPolylineVertex(risultato.X, risultato.Y);
-                listaPuntiValori.Add(polilinea);
+                listaPuntiValori.Add(new LwPolylineVertex(risultato.X, risultato.Y));
             }
             return listaPuntiValori;
         }

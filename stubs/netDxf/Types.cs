@@ -145,10 +145,6 @@ namespace netDxf.Entities
 
     public class Text(string value, Vector3 position, double height, TextStyle style) : EntityObject("TEXT")
     {
-        public Text() : this(string.Empty, new Vector3(0, 0, 0), 1, new TextStyle("Standard", "txt"))
-        {
-        }
-
         public string Value { get; set; } = value;
         public Vector3 Position { get; set; } = position;
         public double Height { get; set; } = height;
