@@ -17,7 +17,7 @@ namespace DORI_Converter
                 msg.To.Add(new MailAddress(email));
                 msg.Subject = oggetto; 
                 msg.Body = corpo;
-                SmtpClient smtpClient = new SmtpClient("mail.mailhost.example", Convert.ToInt32(587));
+                SmtpClient smtpClient = new SmtpClient("mail.mailhost.example", 587);
                 smtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
                 smtpClient.UseDefaultCredentials = false;
                 smtpClient.Credentials = loginInfo;
